@@ -6,6 +6,7 @@ using Evsanix.DataCapture.ID.UI.Unified.Shared;
 using Evsanix.DataCapture.Core.Additions;
 using Evsanix.DataCapture.Core.UI.Overlay.Unified;
 using Evsanix.DataCapture.Core.UI.Style.Unified;
+using Brush = Evsanix.DataCapture.Core.UI.Style.Unified.Brush;
 
 namespace Evsanix.DataCapture.ID.UI.Unified
 {
@@ -467,10 +468,11 @@ namespace Evsanix.DataCapture.ID.UI.Unified
                 this.implementation = Factory.Create(IdCapture, view, this);
             }
 
-            // TextHintPosition, ShowTextHints and the hint texts are not copied here; those set
-            // before initialization reach the implementation only through later changes.
+            // The hint texts are not kept here; they reach the implementation only once it exists.
             Current.IdLayoutStyle = IdLayoutStyle;
             Current.IdLayoutLineStyle = IdLayoutLineStyle;
+            Current.TextHintPosition = TextHintPosition;
+            Current.ShowTextHints = ShowTextHints;
             Current.CapturedBrush = CapturedBrush;
             Current.LocalizedBrush = LocalizedBrush;
             Current.RejectedBrush = RejectedBrush;

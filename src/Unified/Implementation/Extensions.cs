@@ -2055,6 +2055,74 @@ namespace Evsanix.DataCapture.ID.Unified.Implementation
       // Reached by any native position other than the two tested above.
       throw new global::System.ArgumentException("convertible");
     }
+
+    /// <summary>
+    /// Maps the three VIZ/MRZ check results (Passed, Failed, Skipped) by name.
+    /// </summary>
+    public static global::Evsanix.DataCapture.ID.Verification.VizMrz.VizMrzComparisonCheckResult ToNative(this global::Evsanix.DataCapture.ID.Verification.VizMrz.Unified.VizMrzComparisonCheckResult convertible)
+    {
+      switch(convertible) {
+        case global::Evsanix.DataCapture.ID.Verification.VizMrz.Unified.VizMrzComparisonCheckResult.Passed:
+          return global::Evsanix.DataCapture.ID.Verification.VizMrz.VizMrzComparisonCheckResult.Passed;
+        case global::Evsanix.DataCapture.ID.Verification.VizMrz.Unified.VizMrzComparisonCheckResult.Failed:
+          return global::Evsanix.DataCapture.ID.Verification.VizMrz.VizMrzComparisonCheckResult.Failed;
+        case global::Evsanix.DataCapture.ID.Verification.VizMrz.Unified.VizMrzComparisonCheckResult.Skipped:
+          return global::Evsanix.DataCapture.ID.Verification.VizMrz.VizMrzComparisonCheckResult.Skipped;
+        default:
+          throw new global::System.ArgumentException("convertible");
+      }
+    }
+
+    /// <summary>
+    /// Reverse of the VIZ/MRZ check-result ToNative; three tests, then the throw.
+    /// </summary>
+    public static global::Evsanix.DataCapture.ID.Verification.VizMrz.Unified.VizMrzComparisonCheckResult FromNative(this global::Evsanix.DataCapture.ID.Verification.VizMrz.VizMrzComparisonCheckResult convertible)
+    {
+      if (convertible == global::Evsanix.DataCapture.ID.Verification.VizMrz.VizMrzComparisonCheckResult.Passed) {
+        return global::Evsanix.DataCapture.ID.Verification.VizMrz.Unified.VizMrzComparisonCheckResult.Passed;
+      }
+      if (convertible == global::Evsanix.DataCapture.ID.Verification.VizMrz.VizMrzComparisonCheckResult.Failed) {
+        return global::Evsanix.DataCapture.ID.Verification.VizMrz.Unified.VizMrzComparisonCheckResult.Failed;
+      }
+      if (convertible == global::Evsanix.DataCapture.ID.Verification.VizMrz.VizMrzComparisonCheckResult.Skipped) {
+        return global::Evsanix.DataCapture.ID.Verification.VizMrz.Unified.VizMrzComparisonCheckResult.Skipped;
+      }
+      throw new global::System.ArgumentException("convertible");
+    }
+
+    /// <summary>
+    /// Maps the three VIZ/barcode check results (Passed, Failed, Skipped) by name.
+    /// </summary>
+    public static global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.ComparisonCheckResult ToNative(this global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.Unified.ComparisonCheckResult convertible)
+    {
+      switch(convertible) {
+        case global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.Unified.ComparisonCheckResult.Passed:
+          return global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.ComparisonCheckResult.Passed;
+        case global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.Unified.ComparisonCheckResult.Failed:
+          return global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.ComparisonCheckResult.Failed;
+        case global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.Unified.ComparisonCheckResult.Skipped:
+          return global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.ComparisonCheckResult.Skipped;
+        default:
+          throw new global::System.ArgumentException("convertible");
+      }
+    }
+
+    /// <summary>
+    /// Reverse of the VIZ/barcode check-result ToNative; three tests, then the throw.
+    /// </summary>
+    public static global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.Unified.ComparisonCheckResult FromNative(this global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.ComparisonCheckResult convertible)
+    {
+      if (convertible == global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.ComparisonCheckResult.Passed) {
+        return global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.Unified.ComparisonCheckResult.Passed;
+      }
+      if (convertible == global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.ComparisonCheckResult.Failed) {
+        return global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.Unified.ComparisonCheckResult.Failed;
+      }
+      if (convertible == global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.ComparisonCheckResult.Skipped) {
+        return global::Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.Unified.ComparisonCheckResult.Skipped;
+      }
+      throw new global::System.ArgumentException("convertible");
+    }
     
     /// <summary>
     /// Unwraps a cross-platform document back to the native document it carries. The switch tests

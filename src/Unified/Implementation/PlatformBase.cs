@@ -1,5 +1,4 @@
 using System;
-using Java.Interop;
 
 namespace Evsanix.DataCapture.ID.Unified.Implementation
 {

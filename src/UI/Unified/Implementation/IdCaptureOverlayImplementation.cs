@@ -1,11 +1,8 @@
 using Evsanix.DataCapture.ID.Capture.Unified;
 using Evsanix.DataCapture.ID.Unified.Implementation;
-using Evsanix.DataCapture.ID.UI.Overlay.Feedback;
 using Evsanix.DataCapture.ID.UI.Unified.Shared;
-using Evsanix.DataCapture.Core.UI.Unified.Implementation;
 using Evsanix.DataCapture.Core.UI;
 using Evsanix.DataCapture.Core.Additions;
-using Evsanix.DataCapture.Core.Unified.Implementation;
 using Evsanix.DataCapture.Core.UI.Overlay.Unified;
 using Evsanix.DataCapture.Core.UI.Style.Unified;
 

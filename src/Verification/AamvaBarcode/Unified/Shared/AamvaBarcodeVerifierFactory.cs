@@ -3,10 +3,12 @@ using Evsanix.DataCapture.Core.Additions;
 using Evsanix.DataCapture.ID.Verification.AamvaBarcode.Unified;
 using Evsanix.DataCapture.ID.Verification.AamvaBarcode.Unified.Implementation;
 using Evsanix.DataCapture.ID.Verification.AamvaBarcode.Unified.Shared;
-using Core = Evsanix.DataCapture.Core.Capture.Unified;
 
 namespace Evsanix.DataCapture.ID.Verification.AamvaBarcode.Unified.Shared
 {
+    // Declared inside the namespace, so it is found before the namespace Evsanix.DataCapture.Core.
+    using Core = Evsanix.DataCapture.Core.Capture.Unified;
+
     /// <summary>
     /// Holds the creator for verifiers; IsSupported and Create are virtual so a derived factory can
     /// replace both.

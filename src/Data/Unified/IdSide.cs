@@ -1,0 +1,11 @@
+namespace Evsanix.DataCapture.ID.Data.Unified
+{
+    /// <summary>
+    /// One side of a document.
+    /// </summary>
+    public enum IdSide
+    {
+        Front,
+        Back
+    }
+}

@@ -1,0 +1,11 @@
+namespace Evsanix.DataCapture.ID.UI.Unified
+{
+    /// <summary>
+    /// The line weight of the viewfinder that IdCaptureOverlay draws.
+    /// </summary>
+    public enum IdLayoutLineStyle
+    {
+        Bold,
+        Light
+    }
+}

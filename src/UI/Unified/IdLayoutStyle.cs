@@ -1,0 +1,11 @@
+namespace Evsanix.DataCapture.ID.UI.Unified
+{
+    /// <summary>
+    /// The shape of the viewfinder that IdCaptureOverlay draws.
+    /// </summary>
+    public enum IdLayoutStyle
+    {
+        Rounded,
+        Square
+    }
+}
