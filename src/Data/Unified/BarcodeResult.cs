@@ -8,6 +8,7 @@ namespace Evsanix.DataCapture.ID.Data.Unified
     /// All data that has been extracted from barcode or magnetic stripe when an <see cref="IdCaptureSession"/> is started
     /// with an <see cref="Capture.Unified.IdCapture"/> instance that has <see cref="IdCaptureSettings.ScanBarcode"/>
     /// and / or <see cref="IdCaptureSettings.ScanMrz"/> enabled.
+    /// Please note that this data is specific to the country in which the document is issued.
     /// </summary>
     public class BarcodeResult
     {

@@ -5,7 +5,8 @@ using Xamarin.Forms;
 namespace Evsanix.DataCapture.ID.Data.Unified
 {
     /// <summary>
-    /// Container for document and facial images in form of <see cref="Xamarin.Forms.Image"/>
+    /// Container for document and facial images in form of <see cref="Xamarin.Forms.Image"/>,
+    /// as read by <see cref="Capture.Unified.IdCapture"/>.
     /// </summary>
     /// <see cref="Xamarin.Forms.Image"/>
     public class IdImages

@@ -10,12 +10,7 @@ namespace Evsanix.DataCapture.ID.Verification.VizMrz
     /// <summary>
     /// Numbered as the shared Outcome, which is cast to it.
     /// </summary>
-    public enum VizMrzComparisonCheckResult
-    {
-        Passed = 0,
-        Failed = 1,
-        Skipped = 2
-    }
+    public enum VizMrzComparisonCheckResult { Passed = 0, Failed = 1, Skipped = 2 }
 
     public interface IVizMrzComparisonCheck<T> where T : class
     {
@@ -27,100 +22,73 @@ namespace Evsanix.DataCapture.ID.Verification.VizMrz
 
     public class VizMrzComparisonVerifier : Java.Lang.Object
     {
-        private VizMrzComparisonVerifier()
-        {
-        }
+        private VizMrzComparisonVerifier() { }
 
         public static VizMrzComparisonVerifier Create() => new VizMrzComparisonVerifier();
 
         public VizMrzComparisonResult Verify(CapturedId capturedId)
         {
-            if (capturedId == null)
+            ArgumentNullException.ThrowIfNull(capturedId);
+            MrzFields mrz = MrzFields.Parse(capturedId.Mrz?.CapturedMrz);
+            string vizName = Comparison.JoinName(capturedId.FirstName, capturedId.LastName) ?? Comparison.JoinName(capturedId.FullName);
+            return new VizMrzComparisonResult
             {
-                throw new ArgumentNullException(nameof(capturedId));
-            }
-            var mrz = MrzFields.Parse(capturedId.Mrz?.CapturedMrz);
-            return new VizMrzComparisonResult(
-                Check.Of(nameof(VizMrzComparisonResult.FullNamesMatch),
-                    Comparison.JoinName(capturedId.FirstName, capturedId.LastName) ?? Comparison.JoinName(capturedId.FullName),
-                    mrz?.FullName, Comparison.NamesAgree),
-                Check.Of(nameof(VizMrzComparisonResult.DocumentNumbersMatch), capturedId.DocumentNumber, mrz?.DocumentNumber,
-                    Comparison.DocumentNumbersAgree),
-                Check.Of(nameof(VizMrzComparisonResult.DatesOfBirthMatch), capturedId.DateOfBirth, mrz?.DateOfBirth,
+                FullNamesMatch = new Check<string>("FullNamesMatch", vizName, mrz?.FullName, Comparison.NamesAgree),
+                DocumentNumbersMatch = new Check<string>("DocumentNumbersMatch", capturedId.DocumentNumber,
+                    mrz?.DocumentNumber, Comparison.DocumentNumbersAgree),
+                DatesOfBirthMatch = new Check<DateResult>("DatesOfBirthMatch", capturedId.DateOfBirth, mrz?.DateOfBirth,
                     Comparison.DatesAgree),
-                Check.Of(nameof(VizMrzComparisonResult.DatesOfExpiryMatch), capturedId.DateOfExpiry, mrz?.DateOfExpiry,
+                DatesOfExpiryMatch = new Check<DateResult>("DatesOfExpiryMatch", capturedId.DateOfExpiry, mrz?.DateOfExpiry,
                     Comparison.DatesAgree),
-                Check.Of(nameof(VizMrzComparisonResult.IssuingCountryIsoMatch), capturedId.IssuingCountryIso,
-                    mrz?.IssuingCountryIso, Comparison.CodesAgree));
+                IssuingCountryIsoMatch = new Check<string>("IssuingCountryIsoMatch", capturedId.IssuingCountryIso,
+                    mrz?.IssuingCountryIso, Comparison.CodesAgree)
+            };
         }
     }
 
     public class VizMrzComparisonResult : Java.Lang.Object
     {
-        internal VizMrzComparisonResult(IVizMrzComparisonCheck<string> fullNames, IVizMrzComparisonCheck<string> documentNumbers,
-            IVizMrzComparisonCheck<DateResult> datesOfBirth, IVizMrzComparisonCheck<DateResult> datesOfExpiry,
-            IVizMrzComparisonCheck<string> issuingCountryIso)
-        {
-            FullNamesMatch = fullNames;
-            DocumentNumbersMatch = documentNumbers;
-            DatesOfBirthMatch = datesOfBirth;
-            DatesOfExpiryMatch = datesOfExpiry;
-            IssuingCountryIsoMatch = issuingCountryIso;
-            var outcomes = new[]
-            {
-                (nameof(FullNamesMatch), (Outcome)fullNames.CheckResult),
-                (nameof(DocumentNumbersMatch), (Outcome)documentNumbers.CheckResult),
-                (nameof(DatesOfBirthMatch), (Outcome)datesOfBirth.CheckResult),
-                (nameof(DatesOfExpiryMatch), (Outcome)datesOfExpiry.CheckResult),
-                (nameof(IssuingCountryIsoMatch), (Outcome)issuingCountryIso.CheckResult)
-            };
-            ChecksPassed = outcomes.All(o => o.Item2 != Outcome.Failed);
-            ResultDescription = Comparison.Summary(outcomes);
-        }
+        internal VizMrzComparisonResult() { }
 
-        public bool ChecksPassed { get; }
-        public string ResultDescription { get; }
-        public IVizMrzComparisonCheck<string> FullNamesMatch { get; }
-        public IVizMrzComparisonCheck<string> DocumentNumbersMatch { get; }
-        public IVizMrzComparisonCheck<DateResult> DatesOfBirthMatch { get; }
-        public IVizMrzComparisonCheck<DateResult> DatesOfExpiryMatch { get; }
-        public IVizMrzComparisonCheck<string> IssuingCountryIsoMatch { get; }
+        public bool ChecksPassed => Outcomes.All(o => o.Outcome != Outcome.Failed);
+        public string ResultDescription => Comparison.Summary(Outcomes);
+        public IVizMrzComparisonCheck<string> FullNamesMatch { get; internal init; }
+        public IVizMrzComparisonCheck<string> DocumentNumbersMatch { get; internal init; }
+        public IVizMrzComparisonCheck<DateResult> DatesOfBirthMatch { get; internal init; }
+        public IVizMrzComparisonCheck<DateResult> DatesOfExpiryMatch { get; internal init; }
+        public IVizMrzComparisonCheck<string> IssuingCountryIsoMatch { get; internal init; }
+
+        private (string Check, Outcome Outcome)[] Outcomes => new[]
+        {
+            (nameof(FullNamesMatch), (Outcome)FullNamesMatch.CheckResult),
+            (nameof(DocumentNumbersMatch), (Outcome)DocumentNumbersMatch.CheckResult),
+            (nameof(DatesOfBirthMatch), (Outcome)DatesOfBirthMatch.CheckResult),
+            (nameof(DatesOfExpiryMatch), (Outcome)DatesOfExpiryMatch.CheckResult),
+            (nameof(IssuingCountryIsoMatch), (Outcome)IssuingCountryIsoMatch.CheckResult)
+        };
     }
 
     internal sealed class Check<T> : Java.Lang.Object, IVizMrzComparisonCheck<T> where T : class
     {
-        public VizMrzComparisonCheckResult CheckResult { get; init; }
-        public string ResultDescription { get; init; }
-        public T MrzValue { get; init; }
-        public T VizValue { get; init; }
-    }
-
-    internal static class Check
-    {
-        public static Check<T> Of<T>(string name, T viz, T mrz, Func<T, T, bool> agree) where T : class
+        public Check(string name, T viz, T mrz, Func<T, T, bool> agree)
         {
             Outcome outcome = Comparison.Of(viz, mrz, agree);
-            return new Check<T>
-            {
-                CheckResult = (VizMrzComparisonCheckResult)outcome,
-                ResultDescription = Comparison.Describe(name, outcome, "VIZ", viz, "MRZ", mrz),
-                MrzValue = mrz,
-                VizValue = viz
-            };
+            (CheckResult, VizValue, MrzValue) = ((VizMrzComparisonCheckResult)outcome, viz, mrz);
+            ResultDescription = Comparison.Describe(name, outcome, "VIZ", viz, "MRZ", mrz);
         }
+
+        public VizMrzComparisonCheckResult CheckResult { get; }
+        public string ResultDescription { get; }
+        public T MrzValue { get; }
+        public T VizValue { get; }
     }
 
     /// <summary>
-    /// The fields of an ICAO 9303 machine readable zone; a field the MRZ leaves empty or unreadable is null.
+    /// The fields of an ICAO 9303 MRZ; a field it leaves empty or that is unreadable is null.
     /// </summary>
-    internal sealed class MrzFields
+    internal sealed record MrzFields(string FullName, string DocumentNumber, DateResult DateOfBirth, DateResult DateOfExpiry,
+        string IssuingCountryIso)
     {
-        public string FullName { get; private set; }
-        public string DocumentNumber { get; private set; }
-        public DateResult DateOfBirth { get; private set; }
-        public DateResult DateOfExpiry { get; private set; }
-        public string IssuingCountryIso { get; private set; }
-
         /// <summary>
         /// Null unless the text is 3 lines of 30 (TD1), 2 of 36 (TD2) or 2 of 44 (TD3).
         /// </summary>
@@ -132,29 +100,23 @@ namespace Evsanix.DataCapture.ID.Verification.VizMrz
             {
                 return null;
             }
-            bool td1 = lines.Length == 3;
             // TD1: number on line 1 from 5, dates on line 2 from 0 and 8, names on line 3.
-            // TD2/TD3: names on line 1 from 5; number, then dates from 13 and 21 on line 2.
+            // TD2/TD3: names on line 1 from 5; number from 0 and dates from 13 and 21 on line 2.
+            bool td1 = lines.Length == 3;
             string numberLine = td1 ? lines[0] : lines[1];
-            string datesLine = lines[1];
             int datesAt = td1 ? 0 : 13;
             string number = numberLine.Substring(td1 ? 5 : 0, 9);
-            // A number longer than 9 (TD1, TD2) leaves '<' as its check digit and goes on in the
-            // optional data up to the first filler, whose last character is the check digit.
-            int checkAt = td1 ? 14 : 9;
-            if (width != 44 && numberLine[checkAt] == '<')
+            // A TD1/TD2 number longer than 9 leaves '<' as its check digit and goes on in the
+            // optional data up to the first filler, the last character before it being the check digit.
+            if (width != 44 && numberLine[td1 ? 14 : 9] == '<')
             {
                 string rest = numberLine.Substring(td1 ? 15 : 28).Split('<')[0];
                 number += rest.Length > 1 ? rest.Substring(0, rest.Length - 1) : "";
             }
-            return new MrzFields
-            {
-                FullName = Name(td1 ? lines[2] : lines[0].Substring(5)),
-                DocumentNumber = Present(number),
-                DateOfBirth = BirthDate(datesLine.Substring(datesAt, 6)),
-                DateOfExpiry = Date("20", datesLine.Substring(datesAt + 8, 6)),
-                IssuingCountryIso = Comparison.Alpha2(lines[0].Substring(2, 3).Replace("<", ""))
-            };
+            number = number.Replace("<", "");
+            return new MrzFields(Name(td1 ? lines[2] : lines[0].Substring(5)), number.Length > 0 ? number : null,
+                BirthDate(lines[1].Substring(datesAt, 6)), Date("20", lines[1].Substring(datesAt + 8, 6)),
+                Comparison.Alpha2(lines[0].Substring(2, 3).Replace("<", "")));
         }
 
         /// <summary>
@@ -168,17 +130,11 @@ namespace Evsanix.DataCapture.ID.Verification.VizMrz
             return Comparison.JoinName(secondary.Replace('<', ' '), primary.Replace('<', ' '));
         }
 
-        private static string Present(string field)
-        {
-            string value = field.Replace("<", "");
-            return value.Length == 0 ? null : value;
-        }
-
         private static DateResult Date(string century, string yymmdd) =>
             Comparison.Date(century + yymmdd.Substring(0, 2), yymmdd.Substring(2, 2), yymmdd.Substring(4, 2));
 
         /// <summary>
-        /// 20YY unless that lies in the future, else 19YY.
+        /// 20YY unless that is not a day or lies in the future, else 19YY.
         /// </summary>
         private static DateResult BirthDate(string yymmdd)
         {

@@ -26,11 +26,10 @@ namespace Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.Unified.Implementa
         }
 
         /// <summary>
-        /// The unified CapturedId must already be registered with its platform object before Verify
-        /// is called.
+        /// The native ID is the one that the captured ID's implementation wraps.
         /// </summary>
         public override AamvaVizBarcodeComparisonResult Verify(Data::Unified.CapturedId captureId) {
-            var native = DependencyRegistry<Data::CapturedId>.Get(captureId);
+            var native = ((Data::Unified.Implementation.CapturedIdImplementation)captureId.Current).PlatformImpl;
             // Each call wraps and registers a new result.
             return AamvaVizBarcodeComparisonResultFactory.Create(PlatformImpl.Verify(native));
         }

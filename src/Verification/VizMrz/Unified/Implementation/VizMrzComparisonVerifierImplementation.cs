@@ -27,12 +27,11 @@ namespace Evsanix.DataCapture.ID.Verification.VizMrz.Unified.Implementation
         }
 
         /// <summary>
-        /// The unified CapturedId must already be registered against its platform object, or the
-        /// lookup has nothing to hand over.
+        /// The native ID is the one that the captured ID's implementation wraps.
         /// </summary>
         public override VizMrzComparisonResult Verify(Data.Unified.CapturedId capturedId)
         {
-            var native = DependencyRegistry<CapturedId>.Get(capturedId);
+            var native = ((Data.Unified.Implementation.CapturedIdImplementation)capturedId.Current).PlatformImpl;
             // Each call wraps and registers a fresh result object.
             return VizMrzComparisonResultFactory.Create(PlatformImpl.Verify(native));
         }
