@@ -130,18 +130,9 @@ namespace Evsanix.DataCapture.Core.UI.Style.Unified
 
         internal Brush(Evsanix.DataCapture.Core.UI.Style.Brush native)
         {
-            Native = native;
             DependencyRegistry<Evsanix.DataCapture.Core.UI.Style.Brush>.Add(this, native);
             DependencyRegistry<Brush>.Add(native, this);
         }
-
-        private Evsanix.DataCapture.Core.UI.Style.Brush Native { get; }
-
-        public Color FillColor => Native.FillColor;
-
-        public Color StrokeColor => Native.StrokeColor;
-
-        public float StrokeWidth => Native.StrokeWidth;
     }
 }
 
