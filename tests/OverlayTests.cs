@@ -1,4 +1,6 @@
 using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Loader;
 using Evsanix.DataCapture.Core.Additions;
 using Evsanix.DataCapture.Core.UI.Unified;
 using Evsanix.DataCapture.ID.Capture.Unified;
@@ -117,6 +119,18 @@ namespace Evsanix.DataCapture.ID.Unified.Tests
             Assert.Equal(new[] { second }, NativeOf(view).Overlays);
             Assert.Same(view, overlay.Parent);
             Assert.Equal(Native.UI.IdLayoutStyle.Square, second.IdLayoutStyle);
+        }
+
+        [Fact]
+        public void AnUnsupportedPlatformReportsItselfUnsupported()
+        {
+            var context = new AssemblyLoadContext("unsupported", isCollectible: true);
+            var assembly = context.LoadFromAssemblyPath(typeof(IdCaptureOverlay).Assembly.Location);
+            RuntimeHelpers.RunClassConstructor(assembly.GetType("Evsanix.DataCapture.ID.UI.Unified.Shared.IdCaptureOverlayFactory").TypeHandle);
+            assembly.GetType("Evsanix.DataCapture.ID.UI.Unified.Shared.IdCaptureOverlayAbstract").GetProperty("DefaultCapturedBrush").SetValue(null, null);
+
+            Assert.False((bool)assembly.GetType(typeof(IdCaptureOverlay).FullName).GetProperty("IsSupported").GetValue(null));
+            context.Unload();
         }
 
         [Fact]

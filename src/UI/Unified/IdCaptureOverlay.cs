@@ -281,10 +281,10 @@ namespace Evsanix.DataCapture.ID.UI.Unified
         }
 
         /// <summary>
-        /// The default is read from the static DefaultCapturedBrush getter when the type is
-        /// initialized, so an unsupported platform throws at that point.
+        /// The default is read from the static DefaultCapturedBrush getter on first use, so the
+        /// type still initializes on an unsupported platform.
         /// </summary>
-        public static readonly BindableProperty CapturedBrushProperty = BindableProperty.Create("CapturedBrush", typeof(Brush), typeof(IdCaptureOverlay), DefaultCapturedBrush, BindingMode.OneWay, null, HandleCapturedBrushChanged);
+        public static readonly BindableProperty CapturedBrushProperty = BindableProperty.Create("CapturedBrush", typeof(Brush), typeof(IdCaptureOverlay), default(Brush), BindingMode.OneWay, null, HandleCapturedBrushChanged, defaultValueCreator: _ => DefaultCapturedBrush);
 
         public Brush CapturedBrush
         {
@@ -321,7 +321,7 @@ namespace Evsanix.DataCapture.ID.UI.Unified
             }
         }
 
-        public static readonly BindableProperty LocalizedBrushProperty = BindableProperty.Create("LocalizedBrush", typeof(Brush), typeof(IdCaptureOverlay), DefaultLocalizedBrush, BindingMode.OneWay, null, HandleLocalizedBrushChanged);
+        public static readonly BindableProperty LocalizedBrushProperty = BindableProperty.Create("LocalizedBrush", typeof(Brush), typeof(IdCaptureOverlay), default(Brush), BindingMode.OneWay, null, HandleLocalizedBrushChanged, defaultValueCreator: _ => DefaultLocalizedBrush);
 
         public Brush LocalizedBrush
         {
@@ -357,7 +357,7 @@ namespace Evsanix.DataCapture.ID.UI.Unified
             }
         }
 
-        public static readonly BindableProperty RejectedBrushProperty = BindableProperty.Create("RejectedBrush", typeof(Brush), typeof(IdCaptureOverlay), DefaultRejectedBrush, BindingMode.OneWay, null, HandleRejectedBrushChanged);
+        public static readonly BindableProperty RejectedBrushProperty = BindableProperty.Create("RejectedBrush", typeof(Brush), typeof(IdCaptureOverlay), default(Brush), BindingMode.OneWay, null, HandleRejectedBrushChanged, defaultValueCreator: _ => DefaultRejectedBrush);
 
         public Brush RejectedBrush
         {
