@@ -17,13 +17,13 @@ namespace Evsanix.DataCapture.ID.UI.Unified.Shared
         /// <summary>
         /// Used when the overlay is created without a DataCaptureView.
         /// </summary>
-        static readonly Func<IdCapture, IdCaptureOverlay, IdCaptureOverlayAbstract> creator_2 =
+        static readonly Func<IdCapture, IdCaptureOverlay, IdCaptureOverlayAbstract> creatorWithoutView =
           (idCapture, overlay) => new Implementation.IdCaptureOverlayImplementation(idCapture, overlay);
 
         /// <summary>
         /// Used when the overlay is created with a DataCaptureView.
         /// </summary>
-        static readonly Func<IdCapture, DataCaptureView, IdCaptureOverlay, IdCaptureOverlayAbstract> creator_3 =
+        static readonly Func<IdCapture, DataCaptureView, IdCaptureOverlay, IdCaptureOverlayAbstract> creatorWithView =
           (idCapture, view, overlay) => new Implementation.IdCaptureOverlayImplementation(idCapture, view, overlay);
 
         /// <summary>
@@ -37,29 +37,29 @@ namespace Evsanix.DataCapture.ID.UI.Unified.Shared
                 // A brush registered in DependencyRegistry under the overlay's default value takes
                 // precedence. Only if none is registered is a brush built from that same value by
                 // Brush.Factory.
-                if (!DependencyRegistry<Brush>.TryGet(Overlay.IdCaptureOverlay.DefaultCapturedBrush, out var creator))
+                if (!DependencyRegistry<Brush>.TryGet(Overlay.IdCaptureOverlay.DefaultCapturedBrush, out var brush))
                 {
-                    creator = Brush.Factory.Create(Overlay.IdCaptureOverlay.DefaultCapturedBrush);
+                    brush = Brush.Factory.Create(Overlay.IdCaptureOverlay.DefaultCapturedBrush);
                 }
-                return creator;
+                return brush;
             };
 
             IdCaptureOverlayAbstract.DefaultLocalizedBrush = () =>
             {
-                if (!DependencyRegistry<Brush>.TryGet(Overlay.IdCaptureOverlay.DefaultLocalizedBrush, out var creator))
+                if (!DependencyRegistry<Brush>.TryGet(Overlay.IdCaptureOverlay.DefaultLocalizedBrush, out var brush))
                 {
-                    creator = Brush.Factory.Create(Overlay.IdCaptureOverlay.DefaultLocalizedBrush);
+                    brush = Brush.Factory.Create(Overlay.IdCaptureOverlay.DefaultLocalizedBrush);
                 }
-                return creator;
+                return brush;
             };
 
             IdCaptureOverlayAbstract.DefaultRejectedBrush = () =>
             {
-                if (!DependencyRegistry<Brush>.TryGet(Overlay.IdCaptureOverlay.DefaultRejectedBrush, out var creator))
+                if (!DependencyRegistry<Brush>.TryGet(Overlay.IdCaptureOverlay.DefaultRejectedBrush, out var brush))
                 {
-                    creator = Brush.Factory.Create(Overlay.IdCaptureOverlay.DefaultRejectedBrush);
+                    brush = Brush.Factory.Create(Overlay.IdCaptureOverlay.DefaultRejectedBrush);
                 }
-                return creator;
+                return brush;
             };
         }
 
@@ -67,7 +67,7 @@ namespace Evsanix.DataCapture.ID.UI.Unified.Shared
         /// The default brush properties have public setters, so assigning null to any of them
         /// elsewhere turns this to false.
         /// </summary>
-        public virtual bool IsSupported => creator_3 != null && creator_2 != null &&
+        public virtual bool IsSupported => creatorWithView != null && creatorWithoutView != null &&
           IdCaptureOverlayAbstract.DefaultCapturedBrush != null && IdCaptureOverlayAbstract.DefaultLocalizedBrush != null &&
           IdCaptureOverlayAbstract.DefaultRejectedBrush != null;
 
@@ -75,9 +75,9 @@ namespace Evsanix.DataCapture.ID.UI.Unified.Shared
         /// Returns null rather than throwing when the creator is null.
         /// </summary>
         public virtual IdCaptureOverlayAbstract Create(IdCapture idCapture, IdCaptureOverlay overlay) =>
-          creator_2?.Invoke(idCapture, overlay);
+          creatorWithoutView?.Invoke(idCapture, overlay);
 
         public virtual IdCaptureOverlayAbstract Create(IdCapture idCapture, DataCaptureView view, IdCaptureOverlay overlay) =>
-          creator_3?.Invoke(idCapture, view, overlay);
+          creatorWithView?.Invoke(idCapture, view, overlay);
     }
 }
