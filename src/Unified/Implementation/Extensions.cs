@@ -2140,33 +2140,31 @@ namespace Evsanix.DataCapture.ID.Unified.Implementation
       // as the types are unrelated.
       switch (document)
       {
-        // The pattern variable is named document2 because C# does not allow a local or pattern
-        // variable in a method to reuse the name of that method's parameter. The cast of Current
-        // to IdCardImplementation is a hard cast. If Current holds an object of any other class,
-        // the cast throws InvalidCastException; it does not fall through to the default branch. If
-        // Current is null, the cast succeeds and reading PlatformImpl then throws
-        // NullReferenceException.
-        case global::Evsanix.DataCapture.ID.Capture.Unified.IdCard document2:
+        // The cast of Current to IdCardImplementation is a hard cast. If Current holds an object
+        // of any other class, the cast throws InvalidCastException; it does not fall through to
+        // the default branch. If Current is null, the cast succeeds and reading PlatformImpl then
+        // throws NullReferenceException.
+        case global::Evsanix.DataCapture.ID.Capture.Unified.IdCard wrapper:
           // Only wrappers whose Current is exactly this implementation class convert back.
           // FromNative below builds each wrapper around the implementation class named in the
           // matching cast here. Both methods therefore have to change together when a document
           // kind is added or an implementation class is renamed.
-          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.IdCardImplementation)document2.Current).PlatformImpl;
+          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.IdCardImplementation)wrapper.Current).PlatformImpl;
         // Each remaining case follows the same rule. The implementation class in the cast must be
         // the one FromNative wraps for that kind. A mismatch does not show when compiling and
         // appears only at run time as InvalidCastException.
-        case global::Evsanix.DataCapture.ID.Capture.Unified.DriverLicense document2:
-          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.DriverLicenseImplementation)document2.Current).PlatformImpl;
-        case global::Evsanix.DataCapture.ID.Capture.Unified.Passport document2:
-          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.PassportImplementation)document2.Current).PlatformImpl;
-        case global::Evsanix.DataCapture.ID.Capture.Unified.VisaIcao document2:
-          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.VisaIcaoImplementation)document2.Current).PlatformImpl;
-        case global::Evsanix.DataCapture.ID.Capture.Unified.RegionSpecific document2:
-          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.RegionSpecificImplementation)document2.Current).PlatformImpl;
-        case global::Evsanix.DataCapture.ID.Capture.Unified.ResidencePermit document2:
-          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.ResidencePermitImplementation)document2.Current).PlatformImpl;
-        case global::Evsanix.DataCapture.ID.Capture.Unified.HealthInsuranceCard document2:
-          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.HealthInsuranceCardImplementation)document2.Current).PlatformImpl;
+        case global::Evsanix.DataCapture.ID.Capture.Unified.DriverLicense wrapper:
+          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.DriverLicenseImplementation)wrapper.Current).PlatformImpl;
+        case global::Evsanix.DataCapture.ID.Capture.Unified.Passport wrapper:
+          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.PassportImplementation)wrapper.Current).PlatformImpl;
+        case global::Evsanix.DataCapture.ID.Capture.Unified.VisaIcao wrapper:
+          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.VisaIcaoImplementation)wrapper.Current).PlatformImpl;
+        case global::Evsanix.DataCapture.ID.Capture.Unified.RegionSpecific wrapper:
+          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.RegionSpecificImplementation)wrapper.Current).PlatformImpl;
+        case global::Evsanix.DataCapture.ID.Capture.Unified.ResidencePermit wrapper:
+          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.ResidencePermitImplementation)wrapper.Current).PlatformImpl;
+        case global::Evsanix.DataCapture.ID.Capture.Unified.HealthInsuranceCard wrapper:
+          return ((global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.HealthInsuranceCardImplementation)wrapper.Current).PlatformImpl;
         // Reached for a null document, because a type pattern never matches null, and for any
         // wrapper type not listed above. A new document kind added on the unified side without a
         // case here also lands here. This throws InvalidOperationException, not the
@@ -2193,24 +2191,23 @@ namespace Evsanix.DataCapture.ID.Unified.Implementation
       // its instances would be wrapped as the base kind.
       switch (convertible)
       {
-        // convertible2 is named this way because C# does not allow a pattern variable to reuse the
-        // parameter's name. The native object is passed to the implementation's constructor, and
-        // that implementation is passed to the wrapper's constructor. These pairings (IdCard with
-        // IdCardImplementation, and so on for each case) are the same ones ToNative casts back to.
-        case global::Evsanix.DataCapture.ID.Capture.IdCard convertible2:
-          return new global::Evsanix.DataCapture.ID.Capture.Unified.IdCard(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.IdCardImplementation(convertible2));
-        case global::Evsanix.DataCapture.ID.Capture.DriverLicense convertible2:
-          return new global::Evsanix.DataCapture.ID.Capture.Unified.DriverLicense(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.DriverLicenseImplementation(convertible2));
-        case global::Evsanix.DataCapture.ID.Capture.HealthInsuranceCard convertible2:
-          return new global::Evsanix.DataCapture.ID.Capture.Unified.HealthInsuranceCard(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.HealthInsuranceCardImplementation(convertible2));
-        case global::Evsanix.DataCapture.ID.Capture.Passport convertible2:
-          return new global::Evsanix.DataCapture.ID.Capture.Unified.Passport(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.PassportImplementation(convertible2));
-        case global::Evsanix.DataCapture.ID.Capture.RegionSpecific convertible2:
-          return new global::Evsanix.DataCapture.ID.Capture.Unified.RegionSpecific(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.RegionSpecificImplementation(convertible2));
-        case global::Evsanix.DataCapture.ID.Capture.ResidencePermit convertible2:
-          return new global::Evsanix.DataCapture.ID.Capture.Unified.ResidencePermit(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.ResidencePermitImplementation(convertible2));
-        case global::Evsanix.DataCapture.ID.Capture.VisaIcao convertible2:
-          return new global::Evsanix.DataCapture.ID.Capture.Unified.VisaIcao(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.VisaIcaoImplementation(convertible2));
+        // The native object is passed to the implementation's constructor, and that implementation
+        // is passed to the wrapper's constructor. These pairings (IdCard with IdCardImplementation,
+        // and so on for each case) are the same ones ToNative casts back to.
+        case global::Evsanix.DataCapture.ID.Capture.IdCard nativeDocument:
+          return new global::Evsanix.DataCapture.ID.Capture.Unified.IdCard(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.IdCardImplementation(nativeDocument));
+        case global::Evsanix.DataCapture.ID.Capture.DriverLicense nativeDocument:
+          return new global::Evsanix.DataCapture.ID.Capture.Unified.DriverLicense(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.DriverLicenseImplementation(nativeDocument));
+        case global::Evsanix.DataCapture.ID.Capture.HealthInsuranceCard nativeDocument:
+          return new global::Evsanix.DataCapture.ID.Capture.Unified.HealthInsuranceCard(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.HealthInsuranceCardImplementation(nativeDocument));
+        case global::Evsanix.DataCapture.ID.Capture.Passport nativeDocument:
+          return new global::Evsanix.DataCapture.ID.Capture.Unified.Passport(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.PassportImplementation(nativeDocument));
+        case global::Evsanix.DataCapture.ID.Capture.RegionSpecific nativeDocument:
+          return new global::Evsanix.DataCapture.ID.Capture.Unified.RegionSpecific(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.RegionSpecificImplementation(nativeDocument));
+        case global::Evsanix.DataCapture.ID.Capture.ResidencePermit nativeDocument:
+          return new global::Evsanix.DataCapture.ID.Capture.Unified.ResidencePermit(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.ResidencePermitImplementation(nativeDocument));
+        case global::Evsanix.DataCapture.ID.Capture.VisaIcao nativeDocument:
+          return new global::Evsanix.DataCapture.ID.Capture.Unified.VisaIcao(new global::Evsanix.DataCapture.ID.Capture.Unified.Implementation.VisaIcaoImplementation(nativeDocument));
         // Reached for null and for any native document class other than the seven handled above.
         // Like ToNative, this throws InvalidOperationException with the same message, not the
         // ArgumentException the value conversions use. Callers converting documents need their own
