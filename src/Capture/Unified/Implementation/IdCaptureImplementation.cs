@@ -125,11 +125,11 @@ internal class IdCaptureImplementation : IdCaptureAbstract
             // unified ones.
             EventHandler<ID.Capture.IdCapturedEventArgs> redirector = (sender, args) =>
             {
-                DependencyRegistry<IdCapture>.TryGet(sender, out IdCapture b);
+                DependencyRegistry<IdCapture>.TryGet(sender, out IdCapture unifiedSender);
                 var arguments = new IdCapturedEventArgs(DependencyRegistry<IdCapture>.Get(args.IdCapture),
                     new Data.Unified.CapturedId(new Data.Unified.Implementation.CapturedIdImplementation(args.CapturedId)));
                 // Falls back to the raw native sender when it has no unified counterpart.
-                value(b ?? sender, arguments);
+                value(unifiedSender ?? sender, arguments);
             };
             
             // Keyed by the caller's handler, so remove can detach the exact delegate that was
@@ -151,12 +151,12 @@ internal class IdCaptureImplementation : IdCaptureAbstract
         add { 
             EventHandler<ID.Capture.IdRejectedEventArgs> redirector = (sender, args) =>
             {
-                DependencyRegistry<IdCapture>.TryGet(sender, out IdCapture b);
+                DependencyRegistry<IdCapture>.TryGet(sender, out IdCapture unifiedSender);
                 // A rejection may carry no captured ID, and the unified args then hold null.
                 var arguments = new IdRejectedEventArgs(DependencyRegistry<IdCapture>.Get(args.IdCapture),
                     args.CapturedId != null ? new Data.Unified.CapturedId(new Data.Unified.Implementation.CapturedIdImplementation(args.CapturedId)) : null,
                     args.Reason.FromNative());
-                value(b ?? sender, arguments);
+                value(unifiedSender ?? sender, arguments);
             };
             DependencyRegistry<EventHandler<ID.Capture.IdRejectedEventArgs>>.Add(value, redirector);
             PlatformImpl.IdRejected += redirector;

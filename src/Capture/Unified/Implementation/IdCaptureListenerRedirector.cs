@@ -10,22 +10,22 @@ using Evsanix.DataCapture.Core.Additions;
 /// </summary>
 internal class IdCaptureListenerRedirector : PlatformBase, Capture.IIdCaptureListener
 {
-    private readonly Unified.IIdCaptureListener redirector;
+    private readonly Unified.IIdCaptureListener listener;
     public IdCaptureListenerRedirector(Unified.IIdCaptureListener listener)
     {
-        this.redirector = ArgumentValidation.RequireNotNull(listener, nameof(listener));
+        this.listener = ArgumentValidation.RequireNotNull(listener, nameof(listener));
     }
 
     public void OnIdCaptured(Capture.IdCapture capture, Data.CapturedId capturedId)
     {
-        redirector.OnIdCaptured(DependencyRegistry<Unified.IdCapture>.Get(capture),
+        listener.OnIdCaptured(DependencyRegistry<Unified.IdCapture>.Get(capture),
             new Data.Unified.CapturedId(new CapturedIdImplementation(capturedId)));
     }
 
     public void OnIdRejected(Capture.IdCapture capture, Data.CapturedId capturedId, Data.RejectionReason reason)
     {
         // capturedId may be null for rejections, and it is passed on as null rather than wrapped.
-        redirector.OnIdRejected(DependencyRegistry<Unified.IdCapture>.Get(capture),
+        listener.OnIdRejected(DependencyRegistry<Unified.IdCapture>.Get(capture),
             capturedId != null ? new Data.Unified.CapturedId(new CapturedIdImplementation(capturedId)) : null, reason.FromNative());
     }
 }
