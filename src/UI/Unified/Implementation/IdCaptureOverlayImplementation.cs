@@ -29,9 +29,8 @@ namespace Evsanix.DataCapture.ID.UI.Unified.Implementation
         {
             idCapture.RequireNotNull(nameof(idCapture));
             overlay.RequireNotNull(nameof(overlay));
-            global::Evsanix.DataCapture.Core.UI.DataCaptureView nativeView = null;
             // When view is null or has no registered native view, nativeView stays null.
-            DependencyRegistry<global::Evsanix.DataCapture.Core.UI.DataCaptureView>.TryGet(view, out nativeView);
+            DependencyRegistry<global::Evsanix.DataCapture.Core.UI.DataCaptureView>.TryGet(view, out var nativeView);
             // Throws InvalidCastException if idCapture.Current is not an IdCaptureImplementation.
             PlatformImpl = ID.UI.Overlay.IdCaptureOverlay.Create(((Capture.Unified.Implementation.IdCaptureImplementation)idCapture.Current).PlatformImpl, nativeView);
             // Both directions are registered before the overlay is added to the view, so
@@ -93,22 +92,20 @@ namespace Evsanix.DataCapture.ID.UI.Unified.Implementation
         {
             get
             {
-                global::Evsanix.DataCapture.Core.UI.Style.Unified.Brush uBrush = null;
-                DependencyRegistry<global::Evsanix.DataCapture.Core.UI.Style.Unified.Brush>.TryGet(PlatformImpl.CapturedBrush, out uBrush);
+                DependencyRegistry<global::Evsanix.DataCapture.Core.UI.Style.Unified.Brush>.TryGet(PlatformImpl.CapturedBrush, out var unifiedBrush);
                 // A native brush with no registered unified counterpart falls back to the default
                 // instead of returning null.
-                return uBrush ?? DefaultCapturedBrush();
+                return unifiedBrush ?? DefaultCapturedBrush();
             }
             set
             {
                 value.RequireNotNull(nameof(CapturedBrush));
 
-                global::Evsanix.DataCapture.Core.UI.Style.Brush brush = null;
                 // A unified brush with no registered native brush is silently ignored, so the
                 // previous brush stays in effect.
-                if (DependencyRegistry<global::Evsanix.DataCapture.Core.UI.Style.Brush>.TryGet(value, out brush) && brush != null)
+                if (DependencyRegistry<global::Evsanix.DataCapture.Core.UI.Style.Brush>.TryGet(value, out var nativeBrush) && nativeBrush != null)
                 {
-                    PlatformImpl.CapturedBrush = brush;
+                    PlatformImpl.CapturedBrush = nativeBrush;
                 }
             }
         }
@@ -117,20 +114,18 @@ namespace Evsanix.DataCapture.ID.UI.Unified.Implementation
         {
             get
             {
-                global::Evsanix.DataCapture.Core.UI.Style.Unified.Brush uBrush = null;
-                DependencyRegistry<global::Evsanix.DataCapture.Core.UI.Style.Unified.Brush>.TryGet(PlatformImpl.LocalizedBrush, out uBrush);
+                DependencyRegistry<global::Evsanix.DataCapture.Core.UI.Style.Unified.Brush>.TryGet(PlatformImpl.LocalizedBrush, out var unifiedBrush);
                 // Same fallback to the default as CapturedBrush.
-                return uBrush ?? DefaultLocalizedBrush();
+                return unifiedBrush ?? DefaultLocalizedBrush();
             }
             set
             {
                 value.RequireNotNull(nameof(LocalizedBrush));
 
-                global::Evsanix.DataCapture.Core.UI.Style.Brush brush = null;
                 // An unregistered brush leaves the current LocalizedBrush unchanged.
-                if (DependencyRegistry<global::Evsanix.DataCapture.Core.UI.Style.Brush>.TryGet(value, out brush) && brush != null)
+                if (DependencyRegistry<global::Evsanix.DataCapture.Core.UI.Style.Brush>.TryGet(value, out var nativeBrush) && nativeBrush != null)
                 {
-                    PlatformImpl.LocalizedBrush = brush;
+                    PlatformImpl.LocalizedBrush = nativeBrush;
                 }
             }
         }
@@ -139,20 +134,18 @@ namespace Evsanix.DataCapture.ID.UI.Unified.Implementation
         {
             get
             {
-                global::Evsanix.DataCapture.Core.UI.Style.Unified.Brush uBrush = null;
-                DependencyRegistry<global::Evsanix.DataCapture.Core.UI.Style.Unified.Brush>.TryGet(PlatformImpl.RejectedBrush, out uBrush);
+                DependencyRegistry<global::Evsanix.DataCapture.Core.UI.Style.Unified.Brush>.TryGet(PlatformImpl.RejectedBrush, out var unifiedBrush);
                 // Same fallback to the default as CapturedBrush.
-                return uBrush ?? DefaultRejectedBrush();
+                return unifiedBrush ?? DefaultRejectedBrush();
             }
             set
             {
                 value.RequireNotNull(nameof(RejectedBrush));
 
-                global::Evsanix.DataCapture.Core.UI.Style.Brush brush = null;
                 // An unregistered brush leaves the current RejectedBrush unchanged.
-                if (DependencyRegistry<global::Evsanix.DataCapture.Core.UI.Style.Brush>.TryGet(value, out brush) && brush != null)
+                if (DependencyRegistry<global::Evsanix.DataCapture.Core.UI.Style.Brush>.TryGet(value, out var nativeBrush) && nativeBrush != null)
                 {
-                    PlatformImpl.RejectedBrush = brush;
+                    PlatformImpl.RejectedBrush = nativeBrush;
                 }
             }
         }
