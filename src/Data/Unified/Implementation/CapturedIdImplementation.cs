@@ -132,9 +132,9 @@ namespace Evsanix.DataCapture.ID.Data.Unified.Implementation
     /// </summary>
     public override IdImages Images {
       get {
-        var image = PlatformImpl.Images;
-        if (image != null) {
-          return IdImagesFactory.Create(image);
+        var images = PlatformImpl.Images;
+        if (images != null) {
+          return IdImagesFactory.Create(images);
         }
         return null;
       }

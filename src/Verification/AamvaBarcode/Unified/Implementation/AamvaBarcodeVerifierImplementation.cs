@@ -23,8 +23,8 @@ namespace Evsanix.DataCapture.ID.Verification.AamvaBarcode.Unified.Implementatio
         {
             // The native context is looked up in the registry, so the public context must already
             // be registered there.
-            var capturePlatform = DependencyRegistry<Evsanix.DataCapture.Core.Capture.DataCaptureContext>.Get(context);
-            PlatformImpl = Verification.AamvaBarcode.AamvaBarcodeVerifier.Create(capturePlatform);
+            var nativeContext = DependencyRegistry<Evsanix.DataCapture.Core.Capture.DataCaptureContext>.Get(context);
+            PlatformImpl = Verification.AamvaBarcode.AamvaBarcodeVerifier.Create(nativeContext);
             // Both directions are registered so either object can be resolved from the other
             // later.
             DependencyRegistry<Verification.AamvaBarcode.Unified.AamvaBarcodeVerifier>.Add(PlatformImpl, verifier);

@@ -28,8 +28,8 @@ namespace Evsanix.DataCapture.ID.Verification.AamvaVizBarcode.Unified.Implementa
         /// <summary>
         /// The native ID is the one that the captured ID's implementation wraps.
         /// </summary>
-        public override AamvaVizBarcodeComparisonResult Verify(Data::Unified.CapturedId captureId) {
-            var native = ((Data::Unified.Implementation.CapturedIdImplementation)captureId.Current).PlatformImpl;
+        public override AamvaVizBarcodeComparisonResult Verify(Data::Unified.CapturedId capturedId) {
+            var native = ((Data::Unified.Implementation.CapturedIdImplementation)capturedId.Current).PlatformImpl;
             // Each call wraps and registers a new result.
             return AamvaVizBarcodeComparisonResultFactory.Create(PlatformImpl.Verify(native));
         }
